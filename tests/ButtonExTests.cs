@@ -100,6 +100,8 @@ namespace Raven.Controls.Tests
             button.BkgndImage = Plain(Color.Lime, 40, 20);
             Mouse(button, "OnMouseDown");
             AssertColor(255, 0, 0, Render(button).GetPixel(20, 10));
+            button.Enabled = false;
+            AssertColor(255, 0, 0, Render(button).GetPixel(20, 10));
         }
 
         [Fact]
