@@ -133,7 +133,8 @@ namespace Raven.Controls.Tests
                 AssertColor(255, 255, 255, withText.GetPixel(7, 6));
                 Assert.InRange(Ink(button).Left, 23, 28);
                 button.TextAlign = HorizontalAlignment.Center;
-                Assert.InRange(Ink(button).Left + Ink(button).Right, 23 + 99 - 6, 23 + 99 + 6);
+                Rectangle besideIcon = Ink(button);
+                Assert.InRange(besideIcon.Left + besideIcon.Right, 23 + 99 - 6, 23 + 99 + 6);
                 button.TextAlign = HorizontalAlignment.Right;
                 Assert.InRange(Ink(button).Right, 90, 99);
 
