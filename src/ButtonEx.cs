@@ -178,21 +178,23 @@ namespace Raven.Controls
 				}
 				gBB.DrawImage(iconImage,xCoord,yCoord);
 				SizeF strSize = gBB.MeasureString(Text,Font);
+				Brush textBrush = new SolidBrush(ForeColor);
 				if (textAlign == HorizontalAlignment.Center)
 				{
 					// This centres the text in the space right of the icon. With the icon at x=7,
 					// 16 wide, in a 100-wide area and 40-wide text, the text starts at
 					// 23+(100-23-40)/2=41.5.
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),xCoord+iconImage.Width+(ClientSize.Width-xCoord-iconImage.Width-strSize.Width)/2,(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,xCoord+iconImage.Width+(ClientSize.Width-xCoord-iconImage.Width-strSize.Width)/2,(ClientSize.Height-strSize.Height)/2);
 				}
 				else if (textAlign == HorizontalAlignment.Right)
 				{
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),xCoord+iconImage.Width+(ClientSize.Width-xCoord-iconImage.Width-strSize.Width),(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,xCoord+iconImage.Width+(ClientSize.Width-xCoord-iconImage.Width-strSize.Width),(ClientSize.Height-strSize.Height)/2);
 				}
 				else
 				{
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),xCoord+iconImage.Width,(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,xCoord+iconImage.Width,(ClientSize.Height-strSize.Height)/2);
 				}
+				textBrush.Dispose();
 			}
 			else if (iconImage != null)
 			{
@@ -204,25 +206,29 @@ namespace Raven.Controls
 			else if (Text.Length > 0)
 			{
 				SizeF strSize = e.Graphics.MeasureString(Text,Font);
+				Brush textBrush = new SolidBrush(ForeColor);
 				if (textAlign == HorizontalAlignment.Center)
 				{
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),(ClientSize.Width-strSize.Width)/2,(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,(ClientSize.Width-strSize.Width)/2,(ClientSize.Height-strSize.Height)/2);
 				}
 				else if (textAlign == HorizontalAlignment.Right)
 				{
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),ClientSize.Width-strSize.Width,(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,ClientSize.Width-strSize.Width,(ClientSize.Height-strSize.Height)/2);
 				}
 				else
 				{
-					gBB.DrawString(Text,Font,new SolidBrush(ForeColor),0,(ClientSize.Height-strSize.Height)/2);
+					gBB.DrawString(Text,Font,textBrush,0,(ClientSize.Height-strSize.Height)/2);
 				}
+				textBrush.Dispose();
 			}
 			
 			// The border is drawn last so it sits over every other layer, and subtracting 1 keeps
 			// its right and bottom edges inside the client area.
 			if (border > 0)
 			{
-				gBB.DrawRectangle(new Pen(borderColor,border),0,0,ClientSize.Width-1,ClientSize.Height-1);
+				Pen borderPen = new Pen(borderColor,border);
+				gBB.DrawRectangle(borderPen,0,0,ClientSize.Width-1,ClientSize.Height-1);
+				borderPen.Dispose();
 			}
 			e.Graphics.DrawImage(backBuffer,0,0);
 			backBuffer.Dispose();
