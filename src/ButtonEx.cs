@@ -156,9 +156,9 @@ namespace Raven.Controls
 				// fill at alpha 127 darkens the background by about half.
 				if (!Enabled)
 				{
-					Brush backGrnd = new SolidBrush(Color.FromArgb(127,0,0,0));
-					gBB.FillRectangle(backGrnd,0,0,Width,Height);
-					backGrnd.Dispose();
+					Brush disabledShade = new SolidBrush(Color.FromArgb(127,0,0,0));
+					gBB.FillRectangle(disabledShade,0,0,Width,Height);
+					disabledShade.Dispose();
 				}
 			}
 			if ((iconImage != null) && (Text.Length > 0))
