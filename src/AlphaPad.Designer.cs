@@ -1690,9 +1690,7 @@ namespace Raven.Controls
                 Point childPt = btn.Location;
                 childPt.Offset(-7, -67);
 
-                Point btnLoc = this.btnPreview.Location;
-
-                if ((btnLoc.X != childPt.X) || (this.btnPreview.Location.Y != childPt.Y))
+                if ((this.btnPreview.Location.X != childPt.X) || (this.btnPreview.Location.Y != childPt.Y))
                     this.btnPreview.Location = childPt;
 
                 if (!(this.btnPreview.Visible))
@@ -1713,8 +1711,7 @@ namespace Raven.Controls
                     this.btnPreview.Text = btn.Text;
                 Point childPt = btn.Location;
                 childPt.Offset(-7, -67);
-                Point btnLoc = this.btnPreview.Location;
-                if ((btnLoc.X != childPt.X) || (this.btnPreview.Location.Y != childPt.Y))
+                if ((this.btnPreview.Location.X != childPt.X) || (this.btnPreview.Location.Y != childPt.Y))
                     this.btnPreview.Location = childPt;
                 if (!(this.btnPreview.Visible))
                     this.btnPreview.Visible = true;
